@@ -92,10 +92,9 @@ namespace OpenTHFD
                 lblYmesh.Text = (bJapanese ? "Y方向メッシュ" : "Y mesh") + sUnit;
                 lblZmesh.Text = (bJapanese ? "Z方向メッシュ" : "Z mesh") + sUnit;
                 double d;
-                // Covers MaxMesh + 1 coordinate boxes, matching the array sizes in
-                // MakeMeshControl; running this after MaxMesh has grown would index past the end
-                // and abort the rest of the conversion through the catch.
-                for (int i = 0; i <= MaxMesh; i++)
+                // Covers the coordinate boxes that MakeMeshControl built; MaxMesh may already hold
+                // a new count from the Option dialog, which takes effect after a restart.
+                for (int i = 0; i < txtXsection.Length; i++)
                 {
                     // Empty mesh boxes are skipped so they stay empty instead of turning into "0".
                     if(txtXsection[i].Text != string.Empty)
@@ -129,6 +128,11 @@ namespace OpenTHFD
                 double.TryParse(txtGeometry1b.Text, out d); txtGeometry1b.Text = (dScaleRate * d).ToString();
                 double.TryParse(txtGeometry2a.Text, out d); txtGeometry2a.Text = (dScaleRate * d).ToString();
                 double.TryParse(txtGeometry2b.Text, out d); txtGeometry2b.Text = (dScaleRate * d).ToString();
+                double.TryParse(txtGeometry3a.Text, out d); txtGeometry3a.Text = (dScaleRate * d).ToString();
+                double.TryParse(txtGeometry3b.Text, out d); txtGeometry3b.Text = (dScaleRate * d).ToString();
+                for (int i = 0; i < nUnit; i++)
+                    for (int j = 0; j < Unit[i].g.Length; j++)
+                        Unit[i].g[j] *= dScaleRate;
 
                 // 電磁波源
                 lblFeed2.Text = "X" + sUnit;
@@ -160,6 +164,17 @@ namespace OpenTHFD
                     double.TryParse(txtPoint1[i].Text, out d); txtPoint1[i].Text = (dScaleRate * d).ToString();
                     double.TryParse(txtPoint2[i].Text, out d); txtPoint2[i].Text = (dScaleRate * d).ToString();
                     double.TryParse(txtPoint3[i].Text, out d); txtPoint3[i].Text = (dScaleRate * d).ToString();
+                }
+
+                // 集中定数
+                lblLoad2.Text = "X" + sUnit;
+                lblLoad3.Text = "Y" + sUnit;
+                lblLoad4.Text = "Z" + sUnit;
+                for (int i = 0; i < lblLoadNo.Length; i++)
+                {
+                    double.TryParse(txtLoad1[i].Text, out d); txtLoad1[i].Text = (dScaleRate * d).ToString();
+                    double.TryParse(txtLoad2[i].Text, out d); txtLoad2[i].Text = (dScaleRate * d).ToString();
+                    double.TryParse(txtLoad3[i].Text, out d); txtLoad3[i].Text = (dScaleRate * d).ToString();
                 }
 
                 // 線記録
@@ -500,6 +515,186 @@ namespace OpenTHFD
             }
             catch
             {
+            }
+        }
+
+        //5.Source, 6.Point, 7.Post: rows of the scroll panels under their column headings
+        /// <summary>
+        /// Places row i of a panel: its number, the check box that enables the row's inputs, and
+        /// the inputs, which the caller has placed under their headings.
+        /// </summary>
+        void MakeRowControl(Panel pnl, int i, Label[] lblNo, CheckBox[] chkNo, params Control[] inputs)
+        {
+            int iHeight = this.Font.Height + 8;
+            int top = 10 + i * iHeight;
+            lblNo[i] = new Label();
+            chkNo[i] = new CheckBox();
+            lblNo[i].Text = (i + 1).ToString();
+            lblNo[i].SetBounds(10, top + 3, 30, iHeight - 4);
+            chkNo[i].SetBounds(45, top + 2, 20, iHeight - 4);
+            chkNo[i].Tag = inputs;
+            chkNo[i].CheckedChanged += new EventHandler(chkRowNo_CheckedChanged);
+            pnl.Controls.Add(lblNo[i]);
+            pnl.Controls.Add(chkNo[i]);
+            // Every row starts unchecked with its inputs disabled, as the material rows do.
+            foreach (Control c in inputs)
+            {
+                c.Top = top;
+                c.Enabled = false;
+                pnl.Controls.Add(c);
+            }
+        }
+        private void chkRowNo_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox chk = (CheckBox)sender;
+            foreach (Control c in (Control[])chk.Tag)
+                c.Enabled = chk.Checked;
+        }
+        TextBox RowText(int left, int width, string text)
+        {
+            TextBox txt = new TextBox();
+            txt.Left = left;
+            txt.Width = width;
+            txt.Text = text;
+            txt.TextAlign = HorizontalAlignment.Right;
+            return txt;
+        }
+        ComboBox RowList(int left, int width, params string[] items)
+        {
+            ComboBox cbo = new ComboBox();
+            cbo.Left = left;
+            cbo.Width = width;
+            cbo.DropDownStyle = ComboBoxStyle.DropDownList;
+            cbo.Items.AddRange(items);
+            cbo.SelectedIndex = 0;
+            return cbo;
+        }
+        static readonly string[] sDirection = { "X", "Y", "Z" };
+        static readonly string[] sComponent = { "E", "Ex", "Ey", "Ez", "H", "Hx", "Hy", "Hz" };
+
+        void MakeFeedControl()
+        {
+            lblFeedNo = new Label[MaxFeed];
+            chkFeedNo = new CheckBox[MaxFeed];
+            cboFeedDirection = new ComboBox[MaxFeed];
+            txtFeed1 = new TextBox[MaxFeed];
+            txtFeed2 = new TextBox[MaxFeed];
+            txtFeed3 = new TextBox[MaxFeed];
+            txtFeed4 = new TextBox[MaxFeed];
+            txtFeed5 = new TextBox[MaxFeed];
+            txtFeed6 = new TextBox[MaxFeed];
+            for (int i = 0; i < MaxFeed; i++)
+            {
+                //向き, X, Y, Z, 電圧, 位相, Z0
+                cboFeedDirection[i] = RowList(85, 60, sDirection);
+                txtFeed1[i] = RowText(161, 70, "0");
+                txtFeed2[i] = RowText(236, 70, "0");
+                txtFeed3[i] = RowText(311, 62, "0");
+                txtFeed4[i] = RowText(378, 66, "1");
+                txtFeed5[i] = RowText(449, 80, "0");
+                txtFeed6[i] = RowText(540, 60, "50");
+                MakeRowControl(pnlFeed, i, lblFeedNo, chkFeedNo, cboFeedDirection[i], txtFeed1[i], txtFeed2[i], txtFeed3[i], txtFeed4[i], txtFeed5[i], txtFeed6[i]);
+            }
+        }
+
+        void MakeLoadControl()
+        {
+            lblLoadNo = new Label[MaxLoad];
+            chkLoadNo = new CheckBox[MaxLoad];
+            cboLoadDirection = new ComboBox[MaxLoad];
+            cboLoadType = new ComboBox[MaxLoad];
+            txtLoad1 = new TextBox[MaxLoad];
+            txtLoad2 = new TextBox[MaxLoad];
+            txtLoad3 = new TextBox[MaxLoad];
+            txtLoad4 = new TextBox[MaxLoad];
+            for (int i = 0; i < MaxLoad; i++)
+            {
+                //向き, X, Y, Z, R/C/L の種類と値
+                cboLoadDirection[i] = RowList(78, 60, sDirection);
+                txtLoad1[i] = RowText(154, 70, "0");
+                txtLoad2[i] = RowText(229, 70, "0");
+                txtLoad3[i] = RowText(304, 70, "0");
+                cboLoadType[i] = RowList(395, 60, "R", "C", "L");
+                txtLoad4[i] = RowText(475, 80, "0");
+                MakeRowControl(pnlLoad, i, lblLoadNo, chkLoadNo, cboLoadDirection[i], txtLoad1[i], txtLoad2[i], txtLoad3[i], cboLoadType[i], txtLoad4[i]);
+            }
+        }
+
+        void MakePointControl()
+        {
+            lblPointNo = new Label[MaxPoint];
+            chkPointNo = new CheckBox[MaxPoint];
+            cboPointDirection = new ComboBox[MaxPoint];
+            txtPoint1 = new TextBox[MaxPoint];
+            txtPoint2 = new TextBox[MaxPoint];
+            txtPoint3 = new TextBox[MaxPoint];
+            for (int i = 0; i < MaxPoint; i++)
+            {
+                //向き, X, Y, Z
+                cboPointDirection[i] = RowList(78, 60, sDirection);
+                txtPoint1[i] = RowText(154, 70, "0");
+                txtPoint2[i] = RowText(229, 70, "0");
+                txtPoint3[i] = RowText(304, 70, "0");
+                MakeRowControl(pnlPoint, i, lblPointNo, chkPointNo, cboPointDirection[i], txtPoint1[i], txtPoint2[i], txtPoint3[i]);
+            }
+        }
+
+        void MakeFar1dControl()
+        {
+            lblFar1dNo = new Label[MaxFar1d];
+            chkFar1dNo = new CheckBox[MaxFar1d];
+            cboFar1dDirection = new ComboBox[MaxFar1d];
+            nudFar1dDivision = new NumericUpDown[MaxFar1d];
+            txtFar1dAngle = new TextBox[MaxFar1d];
+            for (int i = 0; i < MaxFar1d; i++)
+            {
+                //面の向き (XY, YZ, ZX or a V/H plane at the angle), 角度分割数, 一定角度
+                cboFar1dDirection[i] = RowList(86, 80, "XY", "YZ", "ZX", "V", "H");
+                nudFar1dDivision[i] = new NumericUpDown();
+                nudFar1dDivision[i].Left = 182;
+                nudFar1dDivision[i].Width = 70;
+                nudFar1dDivision[i].TextAlign = HorizontalAlignment.Right;
+                nudFar1dDivision[i].Minimum = 1;
+                nudFar1dDivision[i].Maximum = 3600;
+                nudFar1dDivision[i].Value = 72;
+                txtFar1dAngle[i] = RowText(268, 70, "0");
+                MakeRowControl(pnlFar1d, i, lblFar1dNo, chkFar1dNo, cboFar1dDirection[i], nudFar1dDivision[i], txtFar1dAngle[i]);
+            }
+        }
+
+        void MakeNear1dControl()
+        {
+            lblNear1dNo = new Label[MaxNear1d];
+            chkNear1dNo = new CheckBox[MaxNear1d];
+            cboNear1dComponent = new ComboBox[MaxNear1d];
+            cboNear1dDirection = new ComboBox[MaxNear1d];
+            txtNear1dP1 = new TextBox[MaxNear1d];
+            txtNear1dP2 = new TextBox[MaxNear1d];
+            for (int i = 0; i < MaxNear1d; i++)
+            {
+                //成分, 線の向き, 線の位置 (the two coordinates that the line keeps)
+                cboNear1dComponent[i] = RowList(96, 55, sComponent);
+                cboNear1dDirection[i] = RowList(157, 60, sDirection);
+                txtNear1dP1[i] = RowText(308, 70, "0");
+                txtNear1dP2[i] = RowText(383, 70, "0");
+                MakeRowControl(pnlNear1d, i, lblNear1dNo, chkNear1dNo, cboNear1dComponent[i], cboNear1dDirection[i], txtNear1dP1[i], txtNear1dP2[i]);
+            }
+        }
+
+        void MakeNear2dControl()
+        {
+            lblNear2dNo = new Label[MaxNear2d];
+            chkNear2dNo = new CheckBox[MaxNear2d];
+            cboNear2dComponent = new ComboBox[MaxNear2d];
+            cboNear2dDirection = new ComboBox[MaxNear2d];
+            txtNear2dP0 = new TextBox[MaxNear2d];
+            for (int i = 0; i < MaxNear2d; i++)
+            {
+                //成分, 面の向き, 面の位置
+                cboNear2dComponent[i] = RowList(96, 55, sComponent);
+                cboNear2dDirection[i] = RowList(157, 60, sDirection);
+                txtNear2dP0[i] = RowText(246, 80, "0");
+                MakeRowControl(pnlNear2d, i, lblNear2dNo, chkNear2dNo, cboNear2dComponent[i], cboNear2dDirection[i], txtNear2dP0[i]);
             }
         }
     }

@@ -111,6 +111,8 @@ namespace OpenTHFD
 			chkGeometryNumber.Text	= j? "ユニット番号":"unit number";
 			btnGeometryCopy.Text	= j? "コピー":"copy";
 			btnGeometryHelp.Text	= j? "ヘルプ":"help";
+			// The geometry help text is written only in Japanese too.
+			btnGeometryHelp.Visible = j;
 			// Clear the list before refilling it so that calling this method again does not add
 			// the shapes a second time.
 			cboGeometryShape.Items.Clear();
