@@ -17,7 +17,9 @@ namespace OpenTHFD
 			//範囲チェック
 			if (sender == btnGeometryNo)
 			{
-				int nNo = int.Parse(txtGeometryNo.Text);
+				// Text that is not a number counts as 0 and gets the "< 1" message.
+				int nNo;
+				int.TryParse(txtGeometryNo.Text, out nNo);
 				if (nNo < 1)
 				{
 					// The number typed by the user starts at 1, while iUnit starts at 0.
@@ -78,9 +80,9 @@ namespace OpenTHFD
 		{
 			try
 			{
-				// Unit has MaxGeometry slots, so this check keeps the write at Unit[nUnit] in
-				// range.
-				if (nUnit >= MaxGeometry)
+				// Unit has the MaxGeometry slots of the last New or Open, so this check keeps the
+				// write at Unit[nUnit] in range.
+				if (nUnit >= Unit.Length)
 				{
 					MessageBox.Show(bJapanese ? "ユニット数が上限を超えました。" : "Too many units.", btnGeometryAppend.Text);
 					return;
@@ -104,7 +106,7 @@ namespace OpenTHFD
 		{
 			try
 			{
-				if (nUnit >= MaxGeometry)
+				if (nUnit >= Unit.Length)
 				{
 					MessageBox.Show(bJapanese ? "ユニット数が上限を超えました。" : "Too many units.", btnGeometryInsert.Text);
 					return;
@@ -274,7 +276,8 @@ namespace OpenTHFD
 		private void mnuCalc_Click(object sender, EventArgs e)
 		{
 			// Create the form
-			frmCalc f = new frmCalc (MaxNode,bJapanese);
+			// As many rows as the stored MPI arrays hold; a new MaxNode takes effect after a restart.
+			frmCalc f = new frmCalc (bMPINode.Length,bJapanese);
 			// Initialize the input data
 			try
 			{

@@ -93,8 +93,14 @@ namespace OpenTHFD
 			// English.
 			btnMaterialHelp.Visible = j;
 			//
+			// Refilled from empty, as the shape list below, and each row keeps its type.
 			for (int i=0; i<cboMaterialType.Length; i++)
+			{
+				int type = cboMaterialType[i].SelectedIndex;
+				cboMaterialType[i].Items.Clear();
 				cboMaterialType[i].Items.AddRange(new string[]{ "数値入力", "分散ファイル"});
+				cboMaterialType[i].SelectedIndex = type;
+			}
 			//
 			lblGeometryNo.Text		= j? "ユニット番号:":"unit No:";
 			btnGeometryAppend.Text	= j? "追加":"append";

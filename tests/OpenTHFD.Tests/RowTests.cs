@@ -33,6 +33,15 @@ namespace OpenTHFD.Tests
                     chk[1].Checked = false;
                     Assert.False(input.Enabled);
                 }
+
+                // The language applied again keeps each material row's type list and choice.
+                f.Get<CheckBox>("chkMaterialNo", 0).Checked = true;
+                ComboBox type = f.Get<ComboBox>("cboMaterialType", 0);
+                type.SelectedIndex = 1;
+                f.Call("mnuLanguage");
+                Assert.Equal(2, type.Items.Count);
+                Assert.Equal(1, type.SelectedIndex);
+                Assert.True(f.Get<TextBox>("txtMaterial5", 0).Enabled);
             }
         }
 
