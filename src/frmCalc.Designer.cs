@@ -24,7 +24,7 @@ namespace OpenTHFD {
         /// </summary>
         private void InitializeComponent() {
             this.btnCancel = new System.Windows.Forms.Button();
-            this.bntOK = new System.Windows.Forms.Button();
+            this.btnOK = new System.Windows.Forms.Button();
             this.btnMPIHelp = new System.Windows.Forms.Button();
             this.chkMPI = new System.Windows.Forms.CheckBox();
             this.grpCPUGPU = new System.Windows.Forms.GroupBox();
@@ -59,16 +59,16 @@ namespace OpenTHFD {
             this.btnCancel.Text = "キャンセル";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 
-            // bntOK
+            // btnOK
             // 
-            this.bntOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.bntOK.Location = new System.Drawing.Point(103, 252);
-            this.bntOK.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
-            this.bntOK.Name = "bntOK";
-            this.bntOK.Size = new System.Drawing.Size(95, 30);
-            this.bntOK.TabIndex = 0;
-            this.bntOK.Text = "OK";
-            this.bntOK.UseVisualStyleBackColor = true;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.Location = new System.Drawing.Point(103, 252);
+            this.btnOK.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(95, 30);
+            this.btnOK.TabIndex = 0;
+            this.btnOK.Text = "OK";
+            this.btnOK.UseVisualStyleBackColor = true;
             // 
             // btnMPIHelp
             // 
@@ -282,7 +282,7 @@ namespace OpenTHFD {
             // 
             // frmCalc
             // 
-            this.AcceptButton = this.bntOK;
+            this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 23F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
@@ -294,7 +294,7 @@ namespace OpenTHFD {
             this.Controls.Add(this.grpCPUGPU);
             this.Controls.Add(this.pnlMPI);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.bntOK);
+            this.Controls.Add(this.btnOK);
             this.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
@@ -317,7 +317,7 @@ namespace OpenTHFD {
 
         #endregion
         private System.Windows.Forms.Button btnCancel;
-        private System.Windows.Forms.Button bntOK;
+        private System.Windows.Forms.Button btnOK;
         internal System.Windows.Forms.CheckBox chkMPI;
         private System.Windows.Forms.GroupBox grpCPUGPU;
         internal System.Windows.Forms.NumericUpDown nudGPUDevice;

@@ -7,7 +7,7 @@ namespace OpenTHFD
         #region フィールド
         private System.ComponentModel.IContainer    components;
         private System.Windows.Forms.Button         btnCancel;
-        private System.Windows.Forms.Button         bntOK;
+        private System.Windows.Forms.Button         btnOK;
         private System.Windows.Forms.GroupBox       grpUnit;
         private System.Windows.Forms.GroupBox       grpMax;
         private System.Windows.Forms.Label          lblMaxMesh;
@@ -65,7 +65,7 @@ namespace OpenTHFD
         private void InitializeComponent()
         {
             this.btnCancel = new System.Windows.Forms.Button();
-            this.bntOK = new System.Windows.Forms.Button();
+            this.btnOK = new System.Windows.Forms.Button();
             this.grpUnit = new System.Windows.Forms.GroupBox();
             this.rbnUnit3 = new System.Windows.Forms.RadioButton();
             this.rbnUnit2 = new System.Windows.Forms.RadioButton();
@@ -122,15 +122,15 @@ namespace OpenTHFD
             this.btnCancel.Text = "キャンセル";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 
-            // bntOK
+            // btnOK
             // 
-            this.bntOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.bntOK.Location = new System.Drawing.Point(300, 300);
-            this.bntOK.Name = "bntOK";
-            this.bntOK.Size = new System.Drawing.Size(95, 30);
-            this.bntOK.TabIndex = 0;
-            this.bntOK.Text = "OK";
-            this.bntOK.UseVisualStyleBackColor = true;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.Location = new System.Drawing.Point(300, 300);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(95, 30);
+            this.btnOK.TabIndex = 0;
+            this.btnOK.Text = "OK";
+            this.btnOK.UseVisualStyleBackColor = true;
             // 
             // grpUnit
             // 
@@ -661,7 +661,7 @@ namespace OpenTHFD
             this.Controls.Add(this.grpMax);
             this.Controls.Add(this.grpUnit);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.bntOK);
+            this.Controls.Add(this.btnOK);
             this.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
