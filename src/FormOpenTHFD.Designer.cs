@@ -205,7 +205,7 @@ namespace OpenTHFD
         private TabPage tabSource;
         private RadioButton rbnPlanewave;
         private RadioButton rbnFeed;
-        private GroupBox grpplanewave;
+        private GroupBox grpPlanewave;
         private GroupBox grpPlanewavePol;
         private TextBox txtPlanewavePol1;
         private TextBox txtPlanewavePol0;

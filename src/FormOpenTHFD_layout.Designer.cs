@@ -130,7 +130,7 @@ namespace OpenTHFD
             this.tabSource = new System.Windows.Forms.TabPage();
             this.rbnPlanewave = new System.Windows.Forms.RadioButton();
             this.rbnFeed = new System.Windows.Forms.RadioButton();
-            this.grpplanewave = new System.Windows.Forms.GroupBox();
+            this.grpPlanewave = new System.Windows.Forms.GroupBox();
             this.grpPlanewavePol = new System.Windows.Forms.GroupBox();
             this.txtPlanewavePol1 = new System.Windows.Forms.TextBox();
             this.txtPlanewavePol0 = new System.Windows.Forms.TextBox();
@@ -350,7 +350,7 @@ namespace OpenTHFD
             ((System.ComponentModel.ISupportInitialize)(this.picGeometry)).BeginInit();
             this.grpGeometry.SuspendLayout();
             this.tabSource.SuspendLayout();
-            this.grpplanewave.SuspendLayout();
+            this.grpPlanewave.SuspendLayout();
             this.grpPlanewavePol.SuspendLayout();
             this.grpWaveBg.SuspendLayout();
             this.grpFeed.SuspendLayout();
@@ -1649,7 +1649,7 @@ namespace OpenTHFD
             this.tabSource.BackColor = System.Drawing.SystemColors.Control;
             this.tabSource.Controls.Add(this.rbnPlanewave);
             this.tabSource.Controls.Add(this.rbnFeed);
-            this.tabSource.Controls.Add(this.grpplanewave);
+            this.tabSource.Controls.Add(this.grpPlanewave);
             this.tabSource.Controls.Add(this.grpFeed);
             this.tabSource.Location = new System.Drawing.Point(4, 32);
             this.tabSource.Name = "tabSource";
@@ -1681,22 +1681,22 @@ namespace OpenTHFD
             this.rbnFeed.UseVisualStyleBackColor = true;
             this.rbnFeed.CheckedChanged += new System.EventHandler(this.rbnSource_CheckedChanged);
             // 
-            // grpplanewave
+            // grpPlanewave
             // 
-            this.grpplanewave.Controls.Add(this.grpPlanewavePol);
-            this.grpplanewave.Controls.Add(this.chkWaveBg);
-            this.grpplanewave.Controls.Add(this.grpWaveBg);
-            this.grpplanewave.Controls.Add(this.txtPlanewavePhi);
-            this.grpplanewave.Controls.Add(this.txtPlanewaveTheta);
-            this.grpplanewave.Controls.Add(this.lblPlanewaveAngle);
-            this.grpplanewave.Controls.Add(this.lblPlanewaveTheta);
-            this.grpplanewave.Controls.Add(this.lblPlanewavePhi);
-            this.grpplanewave.Enabled = false;
-            this.grpplanewave.Location = new System.Drawing.Point(16, 300);
-            this.grpplanewave.Name = "grpplanewave";
-            this.grpplanewave.Size = new System.Drawing.Size(660, 360);
-            this.grpplanewave.TabIndex = 3;
-            this.grpplanewave.TabStop = false;
+            this.grpPlanewave.Controls.Add(this.grpPlanewavePol);
+            this.grpPlanewave.Controls.Add(this.chkWaveBg);
+            this.grpPlanewave.Controls.Add(this.grpWaveBg);
+            this.grpPlanewave.Controls.Add(this.txtPlanewavePhi);
+            this.grpPlanewave.Controls.Add(this.txtPlanewaveTheta);
+            this.grpPlanewave.Controls.Add(this.lblPlanewaveAngle);
+            this.grpPlanewave.Controls.Add(this.lblPlanewaveTheta);
+            this.grpPlanewave.Controls.Add(this.lblPlanewavePhi);
+            this.grpPlanewave.Enabled = false;
+            this.grpPlanewave.Location = new System.Drawing.Point(16, 300);
+            this.grpPlanewave.Name = "grpPlanewave";
+            this.grpPlanewave.Size = new System.Drawing.Size(660, 360);
+            this.grpPlanewave.TabIndex = 3;
+            this.grpPlanewave.TabStop = false;
             // 
             // grpPlanewavePol
             // 
@@ -4068,8 +4068,8 @@ namespace OpenTHFD
             this.grpGeometry.PerformLayout();
             this.tabSource.ResumeLayout(false);
             this.tabSource.PerformLayout();
-            this.grpplanewave.ResumeLayout(false);
-            this.grpplanewave.PerformLayout();
+            this.grpPlanewave.ResumeLayout(false);
+            this.grpPlanewave.PerformLayout();
             this.grpPlanewavePol.ResumeLayout(false);
             this.grpPlanewavePol.PerformLayout();
             this.grpWaveBg.ResumeLayout(false);

@@ -234,7 +234,7 @@ namespace OpenTHFD
 		private void rbnSource_CheckedChanged(object sender, EventArgs e)
 		{
 			grpFeed.Enabled = rbnFeed.Checked;
-			grpplanewave.Enabled = rbnPlanewave.Checked;
+			grpPlanewave.Enabled = rbnPlanewave.Checked;
 		}
 
 		private void rbnPlanewavePol_CheckedChanged(object sender, EventArgs e)

@@ -34,7 +34,7 @@ namespace OpenTHFD.Tests
             {
                 f.Check("rbnPlanewave");
                 Assert.False(f.Enabled("grpFeed"));
-                Assert.True(f.Enabled("grpplanewave"));
+                Assert.True(f.Enabled("grpPlanewave"));
                 Assert.False(f.Enabled("txtPlanewavePol0"));
                 f.Check("rbnPlanewavePol4");
                 Assert.True(f.Enabled("txtPlanewavePol0") && f.Enabled("txtPlanewavePol1"));
