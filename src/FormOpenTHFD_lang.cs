@@ -12,7 +12,7 @@ namespace OpenTHFD
 		/// Every label that shows a length ends with the current unit suffix, so call this again
 		/// after bJapanese or iScale changes.
 		/// </summary>
-		private void mnuLanguage()
+		private void SetLanguage()
 		{
 			bool j = bJapanese;
 			// Built once and added to each length label, so all of them show the same unit.

@@ -93,7 +93,7 @@ namespace OpenTHFD
 			MakeFar1dControl();
 			MakeNear1dControl();
 			MakeNear2dControl();
-			mnuLanguage();
+			SetLanguage();
 			// Labels every length with the unit of the settings; the numbers stay as they are.
 			UpdateUnit(iScale);
 			cboNear1dExclude.SelectedIndex = cboNear2dContour.SelectedIndex = cboNear2dExclude.SelectedIndex = 0;

@@ -38,7 +38,7 @@ namespace OpenTHFD.Tests
                 f.Get<CheckBox>("chkMaterialNo", 0).Checked = true;
                 ComboBox type = f.Get<ComboBox>("cboMaterialType", 0);
                 type.SelectedIndex = 1;
-                f.Call("mnuLanguage");
+                f.Call("SetLanguage");
                 Assert.Equal(2, type.Items.Count);
                 Assert.Equal(1, type.SelectedIndex);
                 Assert.True(f.Get<TextBox>("txtMaterial5", 0).Enabled);
