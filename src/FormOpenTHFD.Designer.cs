@@ -9,7 +9,7 @@ namespace OpenTHFD
     #endregion
 
     /// <summary>
-    /// The main window for the applicatie.
+    /// The main window for the application.
     /// </summary>
     public partial class FormOpenTHFD
     {
@@ -27,9 +27,9 @@ namespace OpenTHFD
 
         #endregion
 
-        #region Base class event handlers.
+        #region Event handlers.
 
-        #region Advanced zoom settings tab.
+        #region Frequency characteristics: auto scale.
 
         private void chkPlotFreq4Auto_CheckedChanged(object sender, EventArgs e)
         {

@@ -518,7 +518,7 @@ namespace OpenTHFD
             }
         }
 
-        //5.Source, 6.Point, 7.Post: rows of the scroll panels under their column headings
+        //4.Source, 5.Point, 6,7.Post: rows of the scroll panels under their column headings
         /// <summary>
         /// Places row i of a panel: its number, the check box that enables the row's inputs, and
         /// the inputs, which the caller has placed under their headings.

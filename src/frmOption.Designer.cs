@@ -41,8 +41,6 @@ namespace OpenTHFD
         private System.Windows.Forms.Label          lblMaxFar0d;
         #endregion
 
-        #region Windows フォーム デザイナーで生成されたコード
-
         /// <summary> 
         /// 使用中のリソースをすべてクリーンアップします。
         /// </summary>
@@ -691,7 +689,6 @@ namespace OpenTHFD
 
         }
 
-        #endregion
         #endregion
     }
 }
